@@ -284,5 +284,20 @@ namespace HWPOSTILLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+        public virtual extern event _DHWPostilEvents_NotifyClickEventHandler NotifyClick;
+        public virtual extern event _DHWPostilEvents_NotifyChangeValueEventHandler NotifyChangeValue;
+        public virtual extern event _DHWPostilEvents_NotifyResetEventHandler NotifyReset;
+        public virtual extern event _DHWPostilEvents_NotifySumbitEventHandler NotifySumbit;
+        public virtual extern event _DHWPostilEvents_NotifyDocOpenedEventHandler NotifyDocOpened;
+        public virtual extern event _DHWPostilEvents_NotifyChangePageEventHandler NotifyChangePage;
+        public virtual extern event _DHWPostilEvents_NotifyChangeCurrUserEventHandler NotifyChangeCurrUser;
+        public virtual extern event _DHWPostilEvents_NotifyCloseDocEventHandler NotifyCloseDoc;
+        public virtual extern event _DHWPostilEvents_NotifyChangePenColorEventHandler NotifyChangePenColor;
+        public virtual extern event _DHWPostilEvents_NotifyChangePenWidthEventHandler NotifyChangePenWidth;
+        public virtual extern event _DHWPostilEvents_NotifyCtrlReadyEventHandler NotifyCtrlReady;
+        public virtual extern event _DHWPostilEvents_NotifyMenuMsgEventHandler NotifyMenuMsg;
+        public virtual extern event _DHWPostilEvents_NotifyModifyStatusEventHandler NotifyModifyStatus;
+        public virtual extern event _DHWPostilEvents_NotifyFullScreenEventHandler NotifyFullScreen;
+        public virtual extern event _DHWPostilEvents_NotifyPosChangeEventHandler NotifyPosChange;
     }
 }
