@@ -365,11 +365,11 @@ namespace HWPOSTILLib
 
         public int ModifyName(string pcOldName, string pcNewName)
         {
-            Note note = FindNote(pcOldName);
             if (string.IsNullOrEmpty(pcNewName) || pcOldName == null)
             {
                 return 0;
             }
+            Note note = FindNote(pcOldName);
             if (m_Values.ContainsKey(pcOldName))
             {
                 m_Values[pcNewName] = m_Values[pcOldName];
