@@ -8,7 +8,7 @@ namespace HWPOSTILLib
     /// attribute GUID above, and it is the GUID the runtime uses to query the control. Member order
     /// and DispIds must match HWPostilClass one for one.
     /// </summary>
-    [ComImport, CoClass(typeof(HWPostilClass)), Guid("FF1FE7A0-0578-4FEE-A34E-FB21B277D561")]
+    [ComImport, CoClass(typeof(HWPostilClass)), Guid("FF1FE7A0-0578-4FEE-A34E-FB21B277D561"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DHWPostil
     {
         /// <summary>
