@@ -4,11 +4,11 @@ namespace HWPOSTILLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only event source interface (InterfaceType 2 is InterfaceIsIDispatch); the control
-    /// raises each event through IDispatch.Invoke by DispId, so the DispId values must stay as they
-    /// are, while member order and names do not bind the calls.
+    /// Dispatch-only event source interface; the control raises each event through IDispatch.Invoke
+    /// by DispId, so the DispId values must stay as they are, while member order and names do not
+    /// bind the calls.
     /// </summary>
-    [Guid("29C098B2-C231-4E48-9748-7BEA02619A39"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [Guid("29C098B2-C231-4E48-9748-7BEA02619A39"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DHWPostilEvents
     {
         /// <summary>
