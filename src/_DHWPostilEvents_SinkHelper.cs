@@ -22,11 +22,11 @@ namespace HWPOSTILLib
 		/// With no handler attached the notification is dropped silently; the same rule holds for
 		/// every Notify method here.
 		/// </summary>
-		public void NotifyPosChange(string Hwp_PosInfo)
+		public void NotifyPosChange(string pcNoteName)
 		{
 			if (m_NotifyPosChangeDelegate != null)
 			{
-				m_NotifyPosChangeDelegate(Hwp_PosInfo);
+				m_NotifyPosChangeDelegate(pcNoteName);
 				return;
 			}
 		}
@@ -56,14 +56,14 @@ namespace HWPOSTILLib
 		public _DHWPostilEvents_NotifyMenuMsgEventHandler m_NotifyMenuMsgDelegate;
 
 		/// <summary>
-		/// pResult is passed by reference so a handler can write a result back to the control; with
+		/// plContinue is passed by reference so a handler can write a result back to the control; with
 		/// no handler attached it is returned unchanged.
 		/// </summary>
-		public void NotifyMenuMsg(int nType, ref int pResult)
+		public void NotifyMenuMsg(int lCmd, ref int plContinue)
 		{
 			if (m_NotifyMenuMsgDelegate != null)
 			{
-				m_NotifyMenuMsgDelegate(nType, ref pResult);
+				m_NotifyMenuMsgDelegate(lCmd, ref plContinue);
 				return;
 			}
 		}
@@ -137,58 +137,58 @@ namespace HWPOSTILLib
 		public _DHWPostilEvents_NotifyDocOpenedEventHandler m_NotifyDocOpenedDelegate;
 
 		/// <summary>
-		/// bSucceeded arrives as an int rather than a bool and is passed on unconverted, so
+		/// lOpenResult arrives as an int rather than a bool and is passed on unconverted, so
 		/// handlers must test it themselves.
 		/// </summary>
-		public void NotifyDocOpened(int bSucceeded)
+		public void NotifyDocOpened(int lOpenResult)
 		{
 			if (m_NotifyDocOpenedDelegate != null)
 			{
-				m_NotifyDocOpenedDelegate(bSucceeded);
+				m_NotifyDocOpenedDelegate(lOpenResult);
 				return;
 			}
 		}
 
 		public _DHWPostilEvents_NotifySumbitEventHandler m_NotifySumbitDelegate;
 
-		public void NotifySumbit(string cmdString)
+		public void NotifySumbit(string pcName)
 		{
 			if (m_NotifySumbitDelegate != null)
 			{
-				m_NotifySumbitDelegate(cmdString);
+				m_NotifySumbitDelegate(pcName);
 				return;
 			}
 		}
 
 		public _DHWPostilEvents_NotifyResetEventHandler m_NotifyResetDelegate;
 
-		public void NotifyReset(string cmdString)
+		public void NotifyReset(string pcName)
 		{
 			if (m_NotifyResetDelegate != null)
 			{
-				m_NotifyResetDelegate(cmdString);
+				m_NotifyResetDelegate(pcName);
 				return;
 			}
 		}
 
 		public _DHWPostilEvents_NotifyChangeValueEventHandler m_NotifyChangeValueDelegate;
 
-		public void NotifyChangeValue(string cmdString, string value)
+		public void NotifyChangeValue(string pcName, string pcNewValue)
 		{
 			if (m_NotifyChangeValueDelegate != null)
 			{
-				m_NotifyChangeValueDelegate(cmdString, value);
+				m_NotifyChangeValueDelegate(pcName, pcNewValue);
 				return;
 			}
 		}
 
 		public _DHWPostilEvents_NotifyClickEventHandler m_NotifyClickDelegate;
 
-		public void NotifyClick(string cmdString)
+		public void NotifyClick(string pcName)
 		{
 			if (m_NotifyClickDelegate != null)
 			{
-				m_NotifyClickDelegate(cmdString);
+				m_NotifyClickDelegate(pcName);
 				return;
 			}
 		}
